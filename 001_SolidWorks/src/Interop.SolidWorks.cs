@@ -205,6 +205,20 @@ namespace SolidWorks
       }
     }
 
+    // C# cannot name the methods above as the event accessors, so the events are implemented
+    // explicitly and hand on to them.
+    event WorkspaceEvents_StartupEventHandler WorkspaceEvents_Event.Startup
+    {
+      add { this.add_Startup(value); }
+      remove { this.remove_Startup(value); }
+    }
+
+    event WorkspaceEvents_ExitEventHandler WorkspaceEvents_Event.Exit
+    {
+      add { this.add_Exit(value); }
+      remove { this.remove_Exit(value); }
+    }
+
     public WorkspaceEvents_EventProvider(object container)
     {
       this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
@@ -344,5 +358,61 @@ namespace SolidWorks
     [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(2)]
     bool Exit();
+  }
+}
+
+namespace SolidWorks
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  [ComEventInterface(typeof(WorkspaceEvents), typeof(WorkspaceEvents_EventProvider))]
+  [TypeLibType((short) 16)]
+  [ComVisible(false)]
+  public interface WorkspaceEvents_Event
+  {
+    event WorkspaceEvents_StartupEventHandler Startup;
+
+    event WorkspaceEvents_ExitEventHandler Exit;
+  }
+}
+
+namespace SolidWorks
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  [TypeLibType((short) 4112)]
+  [InterfaceType((short) 2)]
+  [Guid("801A1001-A66C-11D3-A8BD-0000861EBBD6")]
+  [ComImport]
+  public interface IApplicationEvents
+  {
+  }
+}
+
+namespace SolidWorks
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  [ComEventInterface(typeof(IApplicationEvents), typeof(IApplicationEvents_EventProvider))]
+  [TypeLibType((short) 16)]
+  [ComVisible(false)]
+  public interface IApplicationEvents_Event
+  {
+  }
+}
+
+namespace SolidWorks
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  [CoClass(typeof(ApplicationClass))]
+  [Guid("801A0001-A66C-11D3-A8BD-0000861EBBD6")]
+  [ComImport]
+  public interface Application : IApplication, IApplicationEvents_Event
+  {
   }
 }
