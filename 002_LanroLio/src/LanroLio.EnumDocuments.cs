@@ -1,0 +1,9 @@
+namespace LanroLio
+{
+    /// <summary>
+    /// The interface of EnumDocumentsClass, as callers hold it.
+    /// </summary>
+    public interface EnumDocuments : IEnumDocuments
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LanroLio
+{
+    /// <summary>
+    /// The interface of EnumLoops2Class, as callers hold it.
+    /// </summary>
+    public interface EnumLoops2 : IEnumLoops2
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LanroLio
+{
+    /// <summary>
+    /// The interface of EnumModelViewsClass, as callers hold it.
+    /// </summary>
+    public interface EnumModelViews : IEnumModelViews
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LanroLio
+{
+    /// <summary>
+    /// The interface of EnumSketchPointsClass, as callers hold it.
+    /// </summary>
+    public interface EnumSketchPoints : IEnumSketchPoints
+    {
+    }
+}

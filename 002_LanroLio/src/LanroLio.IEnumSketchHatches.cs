@@ -1,0 +1,17 @@
+namespace LanroLio
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Walks the host's SketchHatch items: Next hands out one a call, Skip passes some, Reset
+    /// rewinds and Clone copies the position.
+    /// </summary>
+    public interface IEnumSketchHatches
+    {
+        void Next([In] int Celt, [MarshalAs(UnmanagedType.Interface), Out] out SketchHatch Rgelt, [In, Out] ref int PceltFetched);
+        void Skip([In] int Celt);
+        void Reset();
+        void Clone([MarshalAs(UnmanagedType.Interface), Out] out EnumSketchHatches Ppenum);
+    }
+}
