@@ -1,8 +1,8 @@
 // A stand-in for the CAD host application, which this machine (no COM) cannot run. It is the
 // host's object: the connection point for WorkspaceEvents, the runtime's part for
-// WorkspaceEvents_Event, a start-up and an exit call, and Application.Evaluate. Evaluate ignores
-// both flags (simpleEquation, compileOnly): it always computes the expression's value with
-// System.Data.DataTable.Compute.
+// WorkspaceEvents_Event, a start-up and an exit call, Application.Evaluate, and enumerators over
+// the host's collections (StandInEnumerator). Evaluate ignores both flags (simpleEquation,
+// compileOnly): it always computes the expression's value with System.Data.DataTable.Compute.
 namespace Stubs
 {
   using System;
@@ -67,6 +67,15 @@ namespace Stubs
       foreach (WorkspaceEvents sink in new List<WorkspaceEvents>(this.m_Sinks.Values))
         answers.Add(sink.Exit());
       return answers;
+    }
+
+    /// <summary>
+    /// Hands out an enumerator of TEnum (one of part 002's Enum… interfaces) over items of TItem
+    /// with these names.
+    /// </summary>
+    public TEnum Enumerate<TEnum, TItem>(params string[] names)
+    {
+      return StandInEnumerator.Over<TEnum>(Array.ConvertAll(names, name => (object) StandInItem.Named<TItem>(name)));
     }
 
     public double Evaluate(string ExpressionString, bool simpleEquation, bool compileOnly)
