@@ -13,9 +13,15 @@ namespace Stubs
 
     public static TEnum Over<TEnum>(object[] items)
     {
-      object walker = DispatchProxy.Create(typeof(TEnum), typeof(StandInEnumerator));
-      ((StandInEnumerator) walker).m_Items = items;
-      return (TEnum) walker;
+      return (TEnum) Over(typeof(TEnum), items, 0);
+    }
+
+    private static object Over(Type enumType, object[] items, int position)
+    {
+      StandInEnumerator walker = (StandInEnumerator) DispatchProxy.Create(enumType, typeof(StandInEnumerator));
+      walker.m_Items = items;
+      walker.m_Position = position;
+      return walker;
     }
 
     protected override object Invoke(MethodInfo targetMethod, object[] args)
@@ -36,11 +42,7 @@ namespace Stubs
           break;
         case "Clone":
           // The copy is of Ppenum's own Enum… interface and moves on its own from here.
-          Type copyType = targetMethod.GetParameters()[0].ParameterType.GetElementType();
-          StandInEnumerator copy = (StandInEnumerator) DispatchProxy.Create(copyType, typeof(StandInEnumerator));
-          copy.m_Items = this.m_Items;
-          copy.m_Position = this.m_Position;
-          args[0] = copy;
+          args[0] = Over(targetMethod.GetParameters()[0].ParameterType.GetElementType(), this.m_Items, this.m_Position);
           break;
       }
       return null;
