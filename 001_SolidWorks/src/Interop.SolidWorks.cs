@@ -59,11 +59,9 @@ namespace SolidWorks
 
     private void Init()
     {
-      IConnectionPoint ppCP = (IConnectionPoint) null;
       // This is the same GUID as the WorkspaceEvents interface, which the sinks implement.
       Guid riid = new Guid("{801A1004-A66C-11D3-A8BD-0000861EBBD6}");
-      this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-      this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
       this.m_aEventSinkHelpers = new ArrayList();
     }
 
@@ -71,7 +69,7 @@ namespace SolidWorks
     {
       // Locking on this keeps adds and removes from racing over the sink list and the shared
       // connection point.
-      Monitor.Enter((object) this);
+      Monitor.Enter(this);
       try
       {
         // The connection point is looked up on the first add, or again after the last removal has
@@ -81,22 +79,20 @@ namespace SolidWorks
         // Each handler gets its own sink and its own Advise call, so the application calls every
         // subscriber separately.
         WorkspaceEvents_SinkHelper pUnkSink = new WorkspaceEvents_SinkHelper();
-        int pdwCookie;
-        this.m_ConnectionPoint.Advise((object) pUnkSink, out pdwCookie);
         // The cookie is kept on the sink because Unadvise needs it to detach just this sink.
-        pUnkSink.m_dwCookie = pdwCookie;
+        this.m_ConnectionPoint.Advise(pUnkSink, out pUnkSink.m_dwCookie);
         pUnkSink.m_StartupDelegate = handler;
-        this.m_aEventSinkHelpers.Add((object) pUnkSink);
+        this.m_aEventSinkHelpers.Add(pUnkSink);
       }
       finally
       {
-        Monitor.Exit((object) this);
+        Monitor.Exit(this);
       }
     }
 
     public void remove_Startup(WorkspaceEvents_StartupEventHandler handler)
     {
-      Monitor.Enter((object) this);
+      Monitor.Enter(this);
       try
       {
         // This is null before the first add and after the last removal; removing then does
@@ -112,7 +108,7 @@ namespace SolidWorks
           WorkspaceEvents_SinkHelper aeventSinkHelper = (WorkspaceEvents_SinkHelper) this.m_aEventSinkHelpers[num];
           // A delegate matches on target and method, so only the first sink holding an equal
           // handler is removed. A handler added twice has two sinks and needs two removals.
-          if (aeventSinkHelper.m_StartupDelegate != null && aeventSinkHelper.m_StartupDelegate.Equals((object) handler))
+          if (aeventSinkHelper.m_StartupDelegate != null && aeventSinkHelper.m_StartupDelegate.Equals(handler))
           {
             this.m_aEventSinkHelpers.RemoveAt(num);
             this.m_ConnectionPoint.Unadvise(aeventSinkHelper.m_dwCookie);
@@ -121,9 +117,9 @@ namespace SolidWorks
             // again.
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-              this.m_ConnectionPoint = (IConnectionPoint) null;
-              this.m_aEventSinkHelpers = (ArrayList) null;
+              Marshal.ReleaseComObject(this.m_ConnectionPoint);
+              this.m_ConnectionPoint = null;
+              this.m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -134,7 +130,7 @@ namespace SolidWorks
       }
       finally
       {
-        Monitor.Exit((object) this);
+        Monitor.Exit(this);
       }
     }
 
@@ -143,21 +139,19 @@ namespace SolidWorks
     /// </summary>
     public void add_Exit(WorkspaceEvents_ExitEventHandler handler)
     {
-      Monitor.Enter((object) this);
+      Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         WorkspaceEvents_SinkHelper pUnkSink = new WorkspaceEvents_SinkHelper();
-        int pdwCookie;
-        this.m_ConnectionPoint.Advise((object) pUnkSink, out pdwCookie);
-        pUnkSink.m_dwCookie = pdwCookie;
+        this.m_ConnectionPoint.Advise(pUnkSink, out pUnkSink.m_dwCookie);
         pUnkSink.m_ExitDelegate = handler;
-        this.m_aEventSinkHelpers.Add((object) pUnkSink);
+        this.m_aEventSinkHelpers.Add(pUnkSink);
       }
       finally
       {
-        Monitor.Exit((object) this);
+        Monitor.Exit(this);
       }
     }
 
@@ -166,7 +160,7 @@ namespace SolidWorks
     /// </summary>
     public void remove_Exit(WorkspaceEvents_ExitEventHandler handler)
     {
-      Monitor.Enter((object) this);
+      Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -181,15 +175,15 @@ namespace SolidWorks
           // Sinks made by add_Startup carry no exit delegate and are skipped here.
           if (aeventSinkHelper.m_ExitDelegate != null)
           {
-            if (aeventSinkHelper.m_ExitDelegate.Equals((object) handler))
+            if (aeventSinkHelper.m_ExitDelegate.Equals(handler))
             {
               this.m_aEventSinkHelpers.RemoveAt(num);
               this.m_ConnectionPoint.Unadvise(aeventSinkHelper.m_dwCookie);
               if (count <= 1)
               {
-                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-                this.m_ConnectionPoint = (IConnectionPoint) null;
-                this.m_aEventSinkHelpers = (ArrayList) null;
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
                 break;
               }
               break;
@@ -201,7 +195,7 @@ namespace SolidWorks
       }
       finally
       {
-        Monitor.Exit((object) this);
+        Monitor.Exit(this);
       }
     }
 
@@ -226,7 +220,7 @@ namespace SolidWorks
 
     public void Dispose()
     {
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
   }
 }
@@ -266,10 +260,8 @@ namespace SolidWorks
 
     private void Init()
     {
-      IConnectionPoint ppCP = (IConnectionPoint) null;
       Guid riid = new Guid("{801A1001-A66C-11D3-A8BD-0000861EBBD6}");
-      this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-      this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
       this.m_aEventSinkHelpers = new ArrayList();
     }
 
@@ -280,7 +272,7 @@ namespace SolidWorks
 
     public void Dispose()
     {
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
   }
 }
