@@ -301,9 +301,9 @@ namespace SolidWorks
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
-  [TypeLibType((short) 11)]
+  [TypeLibType(11)]
   [ComSourceInterfaces("SolidWorks.IApplicationEvents\0\0")]
-  [ClassInterface((short) 0)]
+  [ClassInterface(ClassInterfaceType.None)]
   [Guid("801A2001-A66C-11D3-A8BD-0000861EBBD6")]
   [ComImport]
   public class ApplicationClass : IApplication, Application, IApplicationEvents_Event
@@ -321,7 +321,7 @@ namespace SolidWorks
   using System.Runtime.InteropServices;
 
   [Guid("801A0001-A66C-11D3-A8BD-0000861EBBD6")]
-  [TypeLibType((short) 4176)]
+  [TypeLibType(4176)]
   [ComImport]
   public interface IApplication
   {
@@ -337,8 +337,8 @@ namespace SolidWorks
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
-  [TypeLibType((short) 4112)]
-  [InterfaceType((short) 2)]
+  [TypeLibType(4112)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [Guid("801A1004-A66C-11D3-A8BD-0000861EBBD6")]
   [ComImport]
   public interface WorkspaceEvents
@@ -359,7 +359,7 @@ namespace SolidWorks
   using System.Runtime.InteropServices;
 
   [ComEventInterface(typeof(WorkspaceEvents), typeof(WorkspaceEvents_EventProvider))]
-  [TypeLibType((short) 16)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public interface WorkspaceEvents_Event
   {
@@ -374,8 +374,8 @@ namespace SolidWorks
   using System;
   using System.Runtime.InteropServices;
 
-  [TypeLibType((short) 4112)]
-  [InterfaceType((short) 2)]
+  [TypeLibType(4112)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [Guid("801A1001-A66C-11D3-A8BD-0000861EBBD6")]
   [ComImport]
   public interface IApplicationEvents
@@ -389,7 +389,7 @@ namespace SolidWorks
   using System.Runtime.InteropServices;
 
   [ComEventInterface(typeof(IApplicationEvents), typeof(IApplicationEvents_EventProvider))]
-  [TypeLibType((short) 16)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public interface IApplicationEvents_Event
   {
