@@ -11,7 +11,7 @@ namespace LanroLio
     [ComImport]
     [Guid("FD27DA22-03E0-4DB9-82DA-FCF94B11A2FE")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class EnumComponents2Class : IEnumComponents2, EnumComponents2
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace LanroLio
     /// The EnumCurvesClass type exposes the following members.
     /// </summary>
     [Guid("5B57E3BD-7139-11D3-AEA2-00C04F683CBA")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class EnumCurvesClass : IEnumCurves, EnumCurves

@@ -9,7 +9,7 @@ namespace LanroLio
     /// The EnumDisplayDimensionsClass type exposes the following members.
     /// </summary>
     [Guid("83A33DAC-27C5-11CE-BFD4-00400513BB57")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     public class EnumDisplayDimensionsClass : IEnumDisplayDimensions, EnumDisplayDimensions

@@ -8,7 +8,7 @@ namespace LanroLio
     /// <summary>
     /// The EnumDocuments2Class type exposes the following members.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("FCE9FE1B-A6B2-4AB9-817D-D49F14E7F783")]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]

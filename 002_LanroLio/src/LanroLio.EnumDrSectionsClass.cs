@@ -9,7 +9,7 @@ namespace LanroLio
     /// The EnumDrSectionsClass type exposes the following members.
     /// </summary>
     [Guid("585A6A16-E95B-11D3-AEBC-00C04F603FAF")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     public class EnumDrSectionsClass : IEnumDrSections, EnumDrSections

@@ -11,7 +11,7 @@ namespace LanroLio
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("83A33D60-27C5-11CE-BFD4-00400513BB57")]
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class EnumEdgesClass : IEnumEdges, EnumEdges
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace LanroLio
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("5F269D24-E7A6-45B4-8850-15983215B0FE")]
     public class EnumFaces2Class : IEnumFaces2, EnumFaces2
     {

@@ -9,7 +9,7 @@ namespace LanroLio
     /// The EnumLoops2Class type exposes the following members.
     /// </summary>
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("BAA5C9A5-CCE2-44D7-979A-88C1720F82AA")]
     [ClassInterface(ClassInterfaceType.None)]
     public class EnumLoops2Class : IEnumLoops2, EnumLoops2

@@ -8,7 +8,7 @@ namespace LanroLio
     /// <summary>
     /// The EnumModelViewsClass type exposes the following members.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [Guid("83A33DB2-27C5-11CE-BFD4-00400513BB57")]
     [ClassInterface(ClassInterfaceType.None)]

@@ -9,7 +9,7 @@ namespace LanroLio
     /// The EnumSketchHatchesClass type exposes the following members.
     /// </summary>
     [Guid("54729B8F-4086-11D3-AE9B-00C04F683CBA")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class EnumSketchHatchesClass : IEnumSketchHatches, EnumSketchHatches

@@ -10,7 +10,7 @@ namespace LanroLio
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("83A33DCE-27C5-11CE-BFD4-00400513BB57")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class EnumSketchPointsClass : IEnumSketchPoints, EnumSketchPoints
     {

@@ -9,7 +9,7 @@ namespace LanroLio
     /// The EnumSketchSegmentsClass type exposes the following members.
     /// </summary>
     [Guid("83A33DF0-27C5-11CE-BFD4-00400513BB57")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class EnumSketchSegmentsClass : IEnumSketchSegments, EnumSketchSegments
