@@ -100,18 +100,18 @@ namespace SolidWorks
         if (this.m_aEventSinkHelpers == null)
           return;
         int count = this.m_aEventSinkHelpers.Count;
-        int num = 0;
+        int index = 0;
         if (0 >= count)
           return;
         do
         {
-          WorkspaceEvents_SinkHelper aeventSinkHelper = (WorkspaceEvents_SinkHelper) this.m_aEventSinkHelpers[num];
+          WorkspaceEvents_SinkHelper sinkHelper = (WorkspaceEvents_SinkHelper) this.m_aEventSinkHelpers[index];
           // A delegate matches on target and method, so only the first sink holding an equal
           // handler is removed. A handler added twice has two sinks and needs two removals.
-          if (aeventSinkHelper.m_StartupDelegate != null && aeventSinkHelper.m_StartupDelegate.Equals(handler))
+          if (sinkHelper.m_StartupDelegate != null && sinkHelper.m_StartupDelegate.Equals(handler))
           {
-            this.m_aEventSinkHelpers.RemoveAt(num);
-            this.m_ConnectionPoint.Unadvise(aeventSinkHelper.m_dwCookie);
+            this.m_aEventSinkHelpers.RemoveAt(index);
+            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             // count was read before RemoveAt, so count <= 1 means the list is now empty. The
             // connection point is then released and both fields nulled, so the next add runs Init
             // again.
@@ -124,9 +124,9 @@ namespace SolidWorks
             }
             break;
           }
-          ++num;
+          ++index;
         }
-        while (num < count);
+        while (index < count);
       }
       finally
       {
@@ -166,19 +166,19 @@ namespace SolidWorks
         if (this.m_aEventSinkHelpers == null)
           return;
         int count = this.m_aEventSinkHelpers.Count;
-        int num = 0;
+        int index = 0;
         if (0 >= count)
           return;
         do
         {
-          WorkspaceEvents_SinkHelper aeventSinkHelper = (WorkspaceEvents_SinkHelper) this.m_aEventSinkHelpers[num];
+          WorkspaceEvents_SinkHelper sinkHelper = (WorkspaceEvents_SinkHelper) this.m_aEventSinkHelpers[index];
           // Sinks made by add_Startup carry no exit delegate and are skipped here.
-          if (aeventSinkHelper.m_ExitDelegate != null)
+          if (sinkHelper.m_ExitDelegate != null)
           {
-            if (aeventSinkHelper.m_ExitDelegate.Equals(handler))
+            if (sinkHelper.m_ExitDelegate.Equals(handler))
             {
-              this.m_aEventSinkHelpers.RemoveAt(num);
-              this.m_ConnectionPoint.Unadvise(aeventSinkHelper.m_dwCookie);
+              this.m_aEventSinkHelpers.RemoveAt(index);
+              this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
               if (count <= 1)
               {
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -189,9 +189,9 @@ namespace SolidWorks
               break;
             }
           }
-          ++num;
+          ++index;
         }
-        while (num < count);
+        while (index < count);
       }
       finally
       {
