@@ -31,7 +31,7 @@ namespace Stubs
         if (this.m_Provider == null)
         {
           Type provider = typeof(WorkspaceEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-          this.m_Provider = (WorkspaceEvents_Event) Activator.CreateInstance(provider, (object) this);
+          this.m_Provider = (WorkspaceEvents_Event) Activator.CreateInstance(provider, this);
         }
         return this.m_Provider;
       }
@@ -70,7 +70,7 @@ namespace Stubs
     }
 
     /// <summary>
-    /// Hands out an enumerator of TEnum (one of part 002's Enum… interfaces) over items of TItem
+    /// Hands out an enumerator of TEnum (one of LanroLio's Enum… interfaces) over items of TItem
     /// with these names.
     /// </summary>
     public TEnum Enumerate<TEnum, TItem>(params string[] names)

@@ -1,6 +1,6 @@
-// A stand-in for the CAD host application's enumerators: one DispatchProxy serves each of part
-// 002's seventeen Enum… interfaces over the items that the host hands it, doing Next, Skip, Reset
-// and Clone for real. StandInItem stands in for the host's items, which have no members here.
+// A stand-in for the CAD host application's enumerators: one DispatchProxy serves each of
+// LanroLio's seventeen Enum… interfaces over the items that the host hands it, doing Next, Skip,
+// Reset and Clone for real. StandInItem stands in for the host's items, which have no members here.
 namespace Stubs
 {
   using System;

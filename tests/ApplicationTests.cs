@@ -5,7 +5,7 @@ namespace Tests
   using SolidWorks;
   using Xunit;
 
-  // J2: only COM activates ApplicationClass, so this checks that `new Application()` reaches it.
+  // Only COM activates ApplicationClass, so this checks that `new Application()` reaches it.
   public class ApplicationTests
   {
     [Fact]

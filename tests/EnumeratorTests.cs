@@ -7,7 +7,7 @@ namespace Tests
   using LanroLio;
   using Xunit;
 
-  // J3: only COM activates the Enum…Class coclasses, so this checks, for all seventeen, that the
+  // Only COM activates the Enum…Class coclasses, so this checks, for all seventeen, that the
   // interfaces a caller holds hand out the class's own item type and Enum…, marshalled alike.
   public class EnumeratorTests
   {

@@ -5,7 +5,7 @@ namespace Tests
   using Stubs;
   using Xunit;
 
-  // J1: a caller subscribes through WorkspaceEvents_Event; the stand-in host runs the project's
+  // A caller subscribes through WorkspaceEvents_Event; the stand-in host runs the project's
   // provider and sinks as the runtime does on Windows. Every test keeps one sink advised, since the
   // last removal releases the connection point through COM.
   public class WorkspaceEventsTests
